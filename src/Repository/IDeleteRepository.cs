@@ -1,0 +1,7 @@
+namespace Common.Data.Repository
+{
+    public interface IDeleteRepository<TEntity>
+    {
+        void Delete(TEntity entity);
+    }
+}

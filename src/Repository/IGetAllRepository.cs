@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Common.Data.Repository
+{
+    public interface IGetAllRepository<TEntity>
+    {
+        IEnumerable<TEntity> GetAll();
+    }
+}
